@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
 namespace I2C_Adapter_V1.x
@@ -103,6 +105,83 @@ namespace I2C_Adapter_V1.x
                 setup.ShowDialog(this);
             }
             freqToolStripMenuItem.Text = menuStripFreq_Fsave + "Hz";
+        }
+
+        /// <summary>
+        /// Writes all settings and the message list to a file.
+        /// </summary>
+        public void saveSettings(string fileName)
+        {
+            using (FileStream stream = File.Create(fileName))
+            {
+                new BinaryFormatter().Serialize(stream, new FileSaveClass());
+            }
+        }
+
+        /// <summary>
+        /// Reads a file written by saveSettings back into the settings and the message list.
+        /// Any other file shows an error and changes nothing.
+        /// </summary>
+        public void openSettings(string fileName)
+        {
+            FileSaveClass saved;
+            try
+            {
+                using (FileStream stream = File.OpenRead(fileName))
+                {
+                    saved = (FileSaveClass)new BinaryFormatter().Deserialize(stream);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error: " + ex.Message);
+                return;
+            }
+            blkReadAddrCode_Global = saved.blkReadAddrCode;
+            manufactureComboBox_Global = saved.manufactureComboBox;
+            EEPROMcomboBox_Global = saved.EEPROMcomboBox;
+            cS0_UpDown_Global = saved.cS0_UpDown;
+            cS1_UpDown_Global = saved.cS1_UpDown;
+            cS2_UpDown_Global = saved.cS2_UpDown;
+            fillValueTextBox_Global = saved.fillValueTextBox;
+            saveBufferData_Global = saved.saveBufferData;
+            freqCLKCNT_STD_Fsave = saved.freqCLKCNT_STD;
+            dutyCycle_STD_Fsave = saved.dutyCycle_STD;
+            tHIGH_STD_Fsave = saved.tHIGH_STD;
+            tSU_STD_Fsave = saved.tSU_STD;
+            tHD_STD_Fsave = saved.tHD_STD;
+            menuStripFreq_Fsave = saved.menuStripFreq;
+            busVoltage_Fsave = saved.busVoltage;
+            SCL_FreqButton = saved.SCL_FreqButton;
+            pullupUpDown_Fsave = saved.pullupUpDown;
+            sCLStretchRButton_Fsave = saved.sCLStretchRButton;
+            sCLStretchUpDown_Fsave = saved.sCLStretchUpDown;
+            riseTimeUpDown_Fsave = saved.riseTimeUpDown;
+            riseTimeButton1_Fsave = saved.riseTimeButton1;
+            busFreeButton1_Fsave = saved.busFreeButton1;
+            busFreeUpDown_Fsave = saved.busFreeUpDown;
+            multiMasterEnableButton_Fsave = saved.multiMasterEnableButton;
+            lossArbButton1_Fsave = saved.lossArbButton1;
+            abortTransButton1_Fsave = saved.abortTransButton1;
+            i2CMessageList_Fsave = saved.i2CMessageList;
+            reNumberMessages(0);
+            freqToolStripMenuItem.Text = menuStripFreq_Fsave + "Hz";
+        }
+
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog1.ShowDialog(this) == DialogResult.OK)
+            {
+                openSettings(openFileDialog1.FileName);
+            }
+        }
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (saveFileDialog1.ShowDialog(this) == DialogResult.OK)
+            {
+                saveSettings(saveFileDialog1.FileName);
+            }
         }
 
         private void messageListView_MouseUp(object sender, MouseEventArgs e)

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -98,6 +99,50 @@ namespace I2C_Adapter.Tests
                 popUp(main, "editLable");
                 popUp(main, "deleteLable1");
                 Assert.Equal(new[] { "1 S 50 W 01" }, shownList(main));
+            }
+        }
+
+        [Fact]
+        public void SettingsSavedToAFileComeBackOnOpen()
+        {
+            string path = Path.GetTempFileName();
+            using (Form1 main = UI.MainWindow())
+            {
+                Form1.freqCLKCNT_STD_Fsave = 500;
+                Form1.menuStripFreq_Fsave = "100.00K";
+                Form1.busVoltage_Fsave = 5.00m;
+                Form1.pullupUpDown_Fsave = "1.00K";
+                Form1.multiMasterEnableButton_Fsave = true;
+                Form1.i2CMessageList_Fsave.AddRange(new[] { "S 50 W 01", "S 50 R 02" });
+                main.saveSettings(path);
+
+                UI.ResetSettings();
+                Form1.i2CMessageList_Fsave.Add("S 60 W 09");
+                main.openSettings(path);
+
+                Assert.Equal("500 100.00K 5.00 1.00K True", string.Join(" ", Form1.freqCLKCNT_STD_Fsave, Form1.menuStripFreq_Fsave,
+                    Form1.busVoltage_Fsave, Form1.pullupUpDown_Fsave, Form1.multiMasterEnableButton_Fsave));
+                Assert.Equal(new[] { "1 S 50 W 01", "2 S 50 R 02" }, shownList(main));
+                Assert.Equal("100.00KHz", UI.MenuItem(main, "freqToolStripMenuItem").Text);
+            }
+        }
+
+        [Fact]
+        public void OpeningAFileThatIsNotSettingsShowsAnErrorAndChangesNothing()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "S 50 W 01\n");
+            using (Form1 main = UI.MainWindow())
+            {
+                Form1.i2CMessageList_Fsave.Add("S 50 R 02");
+                main.reNumberMessages(0);
+                string error = null;
+                UI.WhenMessageBox(m => error = m);
+                UI.Run(() => main.openSettings(path));
+
+                Assert.StartsWith("Error: ", error);
+                Assert.Equal(125, Form1.freqCLKCNT_STD_Fsave);
+                Assert.Equal(new[] { "1 S 50 R 02" }, shownList(main));
             }
         }
     }
