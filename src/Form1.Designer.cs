@@ -33,6 +33,10 @@ namespace I2C_Adapter_V1.x
             this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.setupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.uSBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.uSBOpenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.uSBCloseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.sendToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.freqToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.messageListView = new System.Windows.Forms.ListView();
             this.numberColumnHeader = new System.Windows.Forms.ColumnHeader();
@@ -48,6 +52,7 @@ namespace I2C_Adapter_V1.x
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
             this.setupToolStripMenuItem,
+            this.uSBToolStripMenuItem,
             this.freqToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -84,6 +89,37 @@ namespace I2C_Adapter_V1.x
             this.setupToolStripMenuItem.Size = new System.Drawing.Size(49, 20);
             this.setupToolStripMenuItem.Text = "Setup";
             this.setupToolStripMenuItem.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+            // 
+            // uSBToolStripMenuItem
+            // 
+            this.uSBToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.uSBOpenToolStripMenuItem,
+            this.uSBCloseToolStripMenuItem,
+            this.sendToolStripMenuItem});
+            this.uSBToolStripMenuItem.Name = "uSBToolStripMenuItem";
+            this.uSBToolStripMenuItem.Size = new System.Drawing.Size(41, 20);
+            this.uSBToolStripMenuItem.Text = "USB";
+            // 
+            // uSBOpenToolStripMenuItem
+            // 
+            this.uSBOpenToolStripMenuItem.Name = "uSBOpenToolStripMenuItem";
+            this.uSBOpenToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.uSBOpenToolStripMenuItem.Text = "Open";
+            this.uSBOpenToolStripMenuItem.Click += new System.EventHandler(this.uSBOpenToolStripMenuItem_Click);
+            // 
+            // uSBCloseToolStripMenuItem
+            // 
+            this.uSBCloseToolStripMenuItem.Name = "uSBCloseToolStripMenuItem";
+            this.uSBCloseToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.uSBCloseToolStripMenuItem.Text = "Close";
+            this.uSBCloseToolStripMenuItem.Click += new System.EventHandler(this.uSBCloseToolStripMenuItem_Click);
+            // 
+            // sendToolStripMenuItem
+            // 
+            this.sendToolStripMenuItem.Name = "sendToolStripMenuItem";
+            this.sendToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.sendToolStripMenuItem.Text = "Send";
+            this.sendToolStripMenuItem.Click += new System.EventHandler(this.sendToolStripMenuItem_Click);
             // 
             // freqToolStripMenuItem
             // 
@@ -136,6 +172,7 @@ namespace I2C_Adapter_V1.x
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "Form1";
             this.Text = "I2C Adapter";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form1_FormClosed);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
@@ -150,6 +187,10 @@ namespace I2C_Adapter_V1.x
         private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem setupToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem uSBToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem uSBOpenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem uSBCloseToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sendToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem freqToolStripMenuItem;
         private System.Windows.Forms.ListView messageListView;
         private System.Windows.Forms.ColumnHeader numberColumnHeader;

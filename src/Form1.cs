@@ -56,6 +56,11 @@ namespace I2C_Adapter_V1.x
         /// </summary>
         public static int MessageConMode;
 
+        /// <summary>
+        /// The link to the adapter.
+        /// </summary>
+        USBIO usbio = new USBIO();
+
         public Form1()
         {
             InitializeComponent();
@@ -182,6 +187,34 @@ namespace I2C_Adapter_V1.x
             {
                 saveSettings(saveFileDialog1.FileName);
             }
+        }
+
+        private void uSBOpenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            usbio.Open();
+        }
+
+        private void uSBCloseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            usbio.Close();
+        }
+
+        /// <summary>
+        /// Sends the messages in order and shows each reply beside its message, stopping at the
+        /// first message after which the link raises stopFlg.
+        /// </summary>
+        private void sendToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            stopFlg = false;
+            for (int i = 0; i < i2CMessageList_Fsave.Count && !stopFlg; i++)
+            {
+                messageListView.Items[i].SubItems[2].Text = usbio.sendCMDWRes((string)i2CMessageList_Fsave[i]);
+            }
+        }
+
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            usbio.Close();
         }
 
         private void messageListView_MouseUp(object sender, MouseEventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -16,6 +17,7 @@ namespace I2C_Adapter.Tests
     static class UI
     {
         static Exception failure;
+        static readonly List<Timer> watchers = new List<Timer>();
 
         /// <summary>
         /// Puts Form1's statics back to their starting values.
@@ -38,16 +40,27 @@ namespace I2C_Adapter.Tests
         /// </summary>
         public static void WhenMessageBox(Action<string> act)
         {
-            WhenOpen(f => f.GetType().Name == "MessageBoxForm", f =>
+            WhenOpen(isMessageBox, f =>
             {
-                act((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                act(text(f));
                 f.DialogResult = DialogResult.OK;
             });
+        }
+
+        static bool isMessageBox(Form form)
+        {
+            return form.GetType().Name == "MessageBoxForm";
+        }
+
+        static string text(Form messageBox)
+        {
+            return (string)messageBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(messageBox);
         }
 
         static void WhenOpen(Func<Form, bool> match, Action<Form> act)
         {
             Timer timer = new Timer { Interval = 50 };
+            watchers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
@@ -55,6 +68,7 @@ namespace I2C_Adapter.Tests
                 {
                     return;
                 }
+                watchers.Remove(timer);
                 timer.Dispose();
                 try
                 {
@@ -71,11 +85,32 @@ namespace I2C_Adapter.Tests
 
         /// <summary>
         /// Runs a call that shows dialogs, then fails with what went wrong in their handlers.
+        /// A message box that no handler waits for is closed and fails the call.
         /// </summary>
         public static void Run(Action call)
         {
             failure = null;
-            call();
+            Timer guard = new Timer { Interval = 500 };
+            guard.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && isMessageBox(f));
+                if (box != null && watchers.Count == 0)
+                {
+                    failure = failure ?? new Exception("Unexpected message box: " + text(box));
+                    box.DialogResult = DialogResult.OK;
+                }
+            };
+            guard.Start();
+            try
+            {
+                call();
+            }
+            finally
+            {
+                guard.Dispose();
+                watchers.ForEach(t => t.Dispose());
+                watchers.Clear();
+            }
             if (failure != null)
             {
                 throw new Exception("A dialog handler failed", failure);
@@ -111,11 +146,12 @@ namespace I2C_Adapter.Tests
         }
 
         /// <summary>
-        /// The main window's menu item of that name, at any depth of the menu strip.
+        /// The main window's menu item of that name, on the menu strip or in one of its menus.
         /// </summary>
         public static ToolStripMenuItem MenuItem(Form1 main, string name)
         {
-            return (ToolStripMenuItem)main.MainMenuStrip.Items.Find(name, true).Single();
+            return main.MainMenuStrip.Items.Cast<ToolStripMenuItem>()
+                .SelectMany(i => i.DropDownItems.Cast<ToolStripMenuItem>().Concat(new[] { i })).Single(i => i.Name == name);
         }
     }
 }
