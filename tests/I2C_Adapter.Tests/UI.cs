@@ -5,9 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using I2C_Adapter_V1.x;
 
-// WinForms under Mono wants one UI thread at a time.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 namespace I2C_Adapter.Tests
 {
     /// <summary>

@@ -26,7 +26,7 @@ namespace I2C_Adapter.Tests
         /// <summary>
         /// Runs a USBIO call; returns its result and the text of the message box it showed, if any.
         /// </summary>
-        static T call<T>(Func<T> usbCall, out string shown)
+        internal static T call<T>(Func<T> usbCall, out string shown)
         {
             string box = null;
             T result = default(T);
@@ -36,7 +36,7 @@ namespace I2C_Adapter.Tests
             return result;
         }
 
-        static bool stopFlagsRaised()
+        internal static bool stopFlagsRaised()
         {
             return Form1.stopFlg && Form1.upDateTimer_StopFlg && EEPROMRead.eEPROMStopTimer;
         }
