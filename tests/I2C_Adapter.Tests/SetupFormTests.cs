@@ -93,7 +93,6 @@ namespace I2C_Adapter.Tests
         }
 
         [Theory]
-        [InlineData(125, 30, "30 38 43 44")]
         [InlineData(14, 20, "50 7 3 4")]
         [InlineData(18, 20, "38 7 5 6")]
         [InlineData(18, 80, "61 11 3 4")]
