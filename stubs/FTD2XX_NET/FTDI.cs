@@ -29,7 +29,6 @@ namespace FTD2XX_NET
         /// </summary>
         public enum FT_FLOW_CONTROL
         {
-            FT_FLOW_NONE,
             FT_FLOW_RTS_CTS
         }
 
