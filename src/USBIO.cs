@@ -117,6 +117,7 @@ namespace I2C_Adapter_V1.x
             ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[ftdiSerials[ftdiSeriallasttrys + 1]].SerialNumber);
             if (ftStatus == FTDI.FT_STATUS.FT_OK) 
             {
+                setFlowControl();
                 MessageBox.Show("PRIVIVEX-300 is Open!! 2nd Try");
                 return (0);
             }
@@ -131,6 +132,7 @@ namespace I2C_Adapter_V1.x
             ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[ftdiSerials[ftdiSeriallasttrys + 1]].SerialNumber);
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
+                setFlowControl();
                 MessageBox.Show("PRIVIVEX-300 is Open!! 3rd Try");
                 return (0);
             }
@@ -215,17 +217,17 @@ namespace I2C_Adapter_V1.x
                 if (bytesRx > 0)
                 {
                     FtdiDevice.Read(readData, bytesRx, ref numBytesRead);
-                    readString += System.Text.Encoding.Default.GetString(readData, 0, (int)bytesRx);
-                    // The first non-empty read decides the result. A chunk that does not end in
-                    // '!' is rejected at once, even if more bytes were still on the way.
+                    readString += System.Text.Encoding.Default.GetString(readData, 0, (int)numBytesRead);
+                    // Chunks are added up across polls until the text ends in '!'. Text that
+                    // never does is rejected once the polls run out.
                     if (readString.Length > 0)
                     {
                         if (readString.EndsWith("!")) return;
-                        throw new System.ArgumentException("Invalid command Response! Error#(006)");
                     }
                 }
                 Thread.Sleep(2);        // without some sleep does not work correctly
             }
+            if (readString.Length > 0) throw new System.ArgumentException("Invalid command Response! Error#(006)");
             // Reaching this point means nothing arrived within the poll budget, so the same stop
             // flags are raised as on a write failure.
             Form1.stopFlg = true;
@@ -277,7 +279,7 @@ namespace I2C_Adapter_V1.x
             UInt32 bytesRx = 0;
             UInt32 numBytesRead = 0;
             int j1;
-            // Unlike sendCMDx, partial replies are added up across polls until the text ends in
+            // As in sendCMDx, partial replies are added up across polls until the text ends in
             // '!'. 25 polls at 5 ms give about 125 ms.
             for (j1 = 0; j1 < 25; j1++)
             {
@@ -285,7 +287,7 @@ namespace I2C_Adapter_V1.x
                 if (bytesRx > 0)
                 {
                     FtdiDevice.Read(readData, bytesRx, ref numBytesRead);
-                    readString += System.Text.Encoding.Default.GetString(readData, 0, (int)bytesRx);
+                    readString += System.Text.Encoding.Default.GetString(readData, 0, (int)numBytesRead);
                     if (readString.Length > 0)
                     {
                         if (readString.EndsWith("!"))
@@ -368,7 +370,7 @@ namespace I2C_Adapter_V1.x
             UInt32 numBytesRead = 0;
             FtdiDevice.GetRxBytesAvailable(ref bytesRx);
             FtdiDevice.Read(readData, bytesRx, ref numBytesRead);
-            readString += System.Text.Encoding.Default.GetString(readData, 0, (int)bytesRx);
+            readString += System.Text.Encoding.Default.GetString(readData, 0, (int)numBytesRead);
             return readString;
         }
 
@@ -474,7 +476,7 @@ namespace I2C_Adapter_V1.x
                     FtdiDevice.Read(readData, bytesRx, ref numBytesRead);
                     // Only the latest chunk is tested for the closing '!'. The returned text is
                     // the whole tempBuffer with the '!' kept, unlike sendCMDWResx.
-                    readString = System.Text.Encoding.Default.GetString(readData, 0, (int)bytesRx);
+                    readString = System.Text.Encoding.Default.GetString(readData, 0, (int)numBytesRead);
                     tempBuffer.Append(readString);
                     if (readString.Length > 0)
                     {

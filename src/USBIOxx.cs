@@ -141,8 +141,8 @@ namespace I2C_Adapter_V1.x
             string readString = "";
             UInt64 bytesRx = 0;
             UInt64 bytesTx = 0;
-            // The polling budget matches USBIO.sendCMDx: 25 polls at 2 ms, with the first
-            // non-empty chunk deciding the result.
+            // The polling budget matches USBIO.sendCMDx: 25 polls at 2 ms, adding up chunks
+            // until the text ends in '!'.
             for (int j1 = 0; j1 < 25; j1++)
             {
                 // FT_GetStatus fills in the pending receive and transmit counts, and only the
@@ -150,16 +150,17 @@ namespace I2C_Adapter_V1.x
                 FT_GetStatus(ref bytesRx, ref bytesTx);
                 if (bytesRx > 0)
                 {
+                    if (bytesRx > (UInt64)readData.Length) bytesRx = (UInt64)readData.Length;
                     FT_Read(readData, bytesRx);
                     readString += System.Text.Encoding.Default.GetString(readData, 0, (int)bytesRx);
                     if (readString.Length > 0)
                     {
                         if (readString.EndsWith("!")) return;
-                        throw new System.ArgumentException("Invalid command Response! Error#(006)");
                     }
                 }
                 Thread.Sleep(2);                
             }
+            if (readString.Length > 0) throw new System.ArgumentException("Invalid command Response! Error#(006)");
             // A timeout raises the same stop flags as a write failure before throwing.
             Form1.stopFlg = true;
             Form1.upDateTimer_StopFlg = true;
@@ -211,6 +212,7 @@ namespace I2C_Adapter_V1.x
                 FT_GetStatus(ref bytesRx, ref bytesTx);
                 if (bytesRx > 0)
                 {
+                    if (bytesRx > (UInt64)readData.Length) bytesRx = (UInt64)readData.Length;
                     FT_Read(readData, bytesRx);
                     readString += System.Text.Encoding.Default.GetString(readData, 0, (int)bytesRx);
                     if ((readString.Length > 0) && (readString.EndsWith("!")))

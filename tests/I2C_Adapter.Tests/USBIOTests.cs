@@ -36,6 +36,11 @@ namespace I2C_Adapter.Tests
             return result;
         }
 
+        /// <summary>
+        /// A message whose reply is longer than every read buffer of the links.
+        /// </summary>
+        internal static readonly string longMessage = "S 50 W" + string.Concat(Enumerable.Range(1, 98).Select(i => i.ToString(" 00")));
+
         internal static bool stopFlagsRaised()
         {
             return Form1.stopFlg && Form1.upDateTimer_StopFlg && EEPROMRead.eEPROMStopTimer;
@@ -92,6 +97,9 @@ namespace I2C_Adapter.Tests
             Assert.Equal(0, call(() => usb.sendCMD("C1"), out shown));
             Assert.Equal("S 50 R 01", call(() => usb.sendCMDWRes("S 50 R 01"), out shown));
             Assert.Equal("S 50 R 02!", call(() => usb.sendCMDWRes_VarBuffer("S 50 R 02", 260), out shown));
+            Assert.Equal(0, call(() => usb.sendCMD(longMessage), out shown));
+            Assert.Equal(longMessage, call(() => usb.sendCMDWRes(longMessage), out shown));
+            Assert.Equal(longMessage + "!", call(() => usb.sendCMDWRes_VarBuffer(longMessage, 260), out shown));
             Assert.Null(shown);
         }
 

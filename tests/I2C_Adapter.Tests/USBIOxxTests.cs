@@ -42,6 +42,8 @@ namespace I2C_Adapter.Tests
             USBIOTests.call(usb.Open, out shown);
             Assert.Equal(0, USBIOTests.call(() => usb.sendCMD("C1"), out shown));
             Assert.Equal("S 50 R 01", USBIOTests.call(() => usb.sendCMDWRes("S 50 R 01"), out shown));
+            Assert.Equal(0, USBIOTests.call(() => usb.sendCMD(USBIOTests.longMessage), out shown));
+            Assert.Equal(USBIOTests.longMessage, USBIOTests.call(() => usb.sendCMDWRes(USBIOTests.longMessage), out shown));
             Assert.Null(shown);
             Assert.False(USBIOTests.stopFlagsRaised());
 
