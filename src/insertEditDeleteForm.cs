@@ -186,6 +186,7 @@ namespace I2C_Adapter_V1.x
             // ShowDialog blocks, so the renumbering and closing below run only after the dialog is
             // dismissed.
             messageCon.ShowDialog();
+            messageCon.Dispose();
             Program.mainForm.reNumberMessages(0);
             this.Close();
         }
@@ -197,6 +198,7 @@ namespace I2C_Adapter_V1.x
             Form1.MessageConMode = 1;
             MessageCon messageCon = new MessageCon();
             messageCon.ShowDialog();
+            messageCon.Dispose();
             Program.mainForm.reNumberMessages(0);
             this.Close();
         }

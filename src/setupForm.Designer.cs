@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -111,7 +112,7 @@ namespace I2C_Adapter_V1.x
       }
       decCharCnt = index;   // index has the count of decimal & numeric charaacters
 
-      if ((decCharCnt == 0) && (freqString.Length > 0))
+      if (decCharCnt == 0)
         throw new System.ArgumentException("Invalid Entry - Error#(002)");
       if ((decCharCnt == 1) && (freqString[0] == '.'))
         throw new System.ArgumentException("Invalid Entry - Error#(003)");
@@ -134,7 +135,7 @@ namespace I2C_Adapter_V1.x
       }
 
       string d1 = freqString.Substring(0, decCharCnt);
-      Double d1Double = System.Convert.ToDouble(d1);
+      Double d1Double = System.Convert.ToDouble(d1, CultureInfo.InvariantCulture);
       float Fconvert1 = (float)(d1Double * multiplier);
 
       Fconvert = (int)Fconvert1;   //convert to integer form
@@ -167,25 +168,25 @@ namespace I2C_Adapter_V1.x
       else if (newFreq > 999 && newFreq < 10000)
       {     // range is 1,000K - 9,999K
           freqK = newFreq / 1000.0;
-          strFreq = string.Format("{0:f3}", freqK) + "K";
+          strFreq = string.Format(CultureInfo.InvariantCulture, "{0:f3}", freqK) + "K";
           return strFreq;
       }
       else if (newFreq > 9999 && newFreq < 100000)
       {     // range is 10,000K - 99,999K
           freqK = newFreq / 1000.0;
-          strFreq = string.Format("{0:f3}", freqK) + "K";
+          strFreq = string.Format(CultureInfo.InvariantCulture, "{0:f3}", freqK) + "K";
           return strFreq;
       }
       else if (newFreq > 99999 && newFreq < 1000000)
       {     // range is 10,0000K - 999,999K
           freqK = newFreq / 1000.0;
-          strFreq = string.Format("{0:f2}", freqK) + "K";
+          strFreq = string.Format(CultureInfo.InvariantCulture, "{0:f2}", freqK) + "K";
           return strFreq;
       }
       else
       {
           freqK = newFreq / 1000000.0;
-          strFreq = string.Format("{0:f4}", freqK) + "M";
+          strFreq = string.Format(CultureInfo.InvariantCulture, "{0:f4}", freqK) + "M";
           return strFreq;
       }
 
@@ -209,6 +210,7 @@ namespace I2C_Adapter_V1.x
       }
       catch (System.ArgumentException argEx) {
         MessageBox.Show("Error: " + argEx.Message);
+        selSCLFreqTextBox.Text = convertCLKCNT(freqCLKCNT);
         return;
       }
 

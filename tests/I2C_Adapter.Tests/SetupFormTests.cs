@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 using I2C_Adapter_V1.x;
@@ -39,19 +40,30 @@ namespace I2C_Adapter.Tests
         [InlineData("50 k", "50.000K", "1000")]
         [InlineData("7.5k", "7.499K", "6667")]
         [InlineData("400000", "400.00K", "125")]
-        public void FrequencyTextBecomesClockCountAndBack(string typed, string shown, string clockCount)
+        [InlineData("7.5k", "7.499K", "6667", "de-DE")]
+        public void FrequencyTextBecomesClockCountAndBack(string typed, string shown, string clockCount, string culture = "")
         {
-            using (setupForm setup = opened())
+            CultureInfo before = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(culture);
+            try
             {
-                Assert.Null(enterFrequency(setup, typed));
-                Assert.Equal(shown, UI.Find<TextBox>(setup, "selSCLFreqTextBox").Text);
-                Assert.Equal(clockCount, UI.Find<TextBox>(setup, "textBox1").Text);
+                using (setupForm setup = opened())
+                {
+                    Assert.Null(enterFrequency(setup, typed));
+                    Assert.Equal(shown, UI.Find<TextBox>(setup, "selSCLFreqTextBox").Text);
+                    Assert.Equal(clockCount, UI.Find<TextBox>(setup, "textBox1").Text);
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = before;
             }
         }
 
         [Theory]
         [InlineData("1.2.3", "Error: Invalid Entry - Multiple Decimal Points - Error#(001)")]
         [InlineData("abc", "Error: Invalid Entry - Error#(002)")]
+        [InlineData("", "Error: Invalid Entry - Error#(002)")]
         [InlineData(".", "Error: Invalid Entry - Error#(003)")]
         [InlineData("100x", "Error: Invalid Entry - Error#(004)")]
         [InlineData("6.99k", "Error: Invalid Entry - Frequency value out of range")]
@@ -61,6 +73,7 @@ namespace I2C_Adapter.Tests
             using (setupForm setup = opened())
             {
                 Assert.Equal(error, enterFrequency(setup, typed));
+                Assert.Equal("400.00K", UI.Find<TextBox>(setup, "selSCLFreqTextBox").Text);
                 Assert.Equal(125, typeof(setupForm).GetField("freqCLKCNT", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setup));
             }
         }
