@@ -67,7 +67,7 @@ namespace I2C_Adapter_V1.x
             // Populate our device list
             ftStatus = FtdiDevice.GetDeviceList(ftdiDeviceList);
 
-            string ftdidesxc;
+            string ftdiDescription;
             // Slot 0 holds the number of matching devices, and slots 1 to that count hold their
             // indexes in ftdiDeviceList, so the list is 1-based.
             int[] ftdiSerials=new int[100];
@@ -75,10 +75,10 @@ namespace I2C_Adapter_V1.x
             int i1 = 0;
             for (i1 = 0; i1 < ftdiDeviceCount; i1++)
             {
-                ftdidesxc = ftdiDeviceList[i1].Description;
+                ftdiDescription = ftdiDeviceList[i1].Description;
                 // A device matches if this text appears anywhere in its description, so any device
                 // whose description contains it counts as the adapter.
-                if (ftdidesxc.Contains("PRIVIVEX-300"))
+                if (ftdiDescription.Contains("PRIVIVEX-300"))
                 {
                     // Example: matches at list indexes 2 and 5 give ftdiSerials = {2, 2, 5, 0,
                     // ...}.
@@ -167,12 +167,12 @@ namespace I2C_Adapter_V1.x
             try
             {
                 sendCMDx(str1);
-                return (int)0;
+                return 0;
             }
             catch (System.ArgumentException e)
             {
                 MessageBox.Show("Error: " + e.Message + " Command: sendCMD()");
-                return (int)-1;
+                return -1;
             }
         }
         /// <summary>
@@ -189,8 +189,6 @@ namespace I2C_Adapter_V1.x
             str1 = "$" + str1 + "\r";
             byte[] writeData = System.Text.Encoding.Default.GetBytes(str1);
             UInt32 ftStatus;
-            UInt32 writeLength;
-            writeLength = (UInt32)writeData.Length;
             UInt32 numBytesWritten = 0;
             ftStatus = (UInt32)FtdiDevice.Write(writeData, writeData.Length,
                                                     ref numBytesWritten);
@@ -317,12 +315,12 @@ namespace I2C_Adapter_V1.x
             try
             {
                 sendCMDNoCheckX(str1);
-                return (int)0;
+                return 0;
             }
             catch (System.ArgumentException e)
             {
                 MessageBox.Show("Error: " + e.Message + " Command: sendCMDNoCheck()");
-                return (int)-1;
+                return -1;
             }
         }
         void sendCMDNoCheckX(string str1)
@@ -332,8 +330,6 @@ namespace I2C_Adapter_V1.x
             str1 = "$" + str1 + "\r";
             byte[] writeData = System.Text.Encoding.Default.GetBytes(str1);
             UInt32 ftStatus;
-            UInt32 writeLength;
-            writeLength = (UInt32)writeData.Length;
             UInt32 numBytesWritten = 0;
             ftStatus = (UInt32)FtdiDevice.Write(writeData, writeData.Length,
                                                     ref numBytesWritten);
@@ -409,9 +405,6 @@ namespace I2C_Adapter_V1.x
                 {
                     throw new System.ArgumentException("No USB Comm! Check USB Connection. Error: flushUSBBufferX()");
                 }
-
-                // var is not needed
-                var str1 = System.Text.Encoding.Default.GetString(readData, 0, (int)numBytesRead);
             }
         }
         /// <summary>
@@ -446,8 +439,6 @@ namespace I2C_Adapter_V1.x
             str1 = "$" + str1 + "\r";
             byte[] writeData = System.Text.Encoding.Default.GetBytes(str1);
             UInt32 ftStatus;
-            UInt32 writeLength;
-            writeLength = (UInt32)writeData.Length;
             UInt32 numBytesWritten = 0;
             ftStatus = (UInt32)FtdiDevice.Write(writeData, writeData.Length,
                                                     ref numBytesWritten);
@@ -460,7 +451,6 @@ namespace I2C_Adapter_V1.x
             byte[] readData = new byte[buffDepth];
             string readString = "";
             UInt32 bytesRx = 0;
-            int totalData = 0;          // tracks current number of bytes read
             UInt32 numBytesRead = 0;
             int j1;
             // 75 polls at 20 ms give about 1.5 s, which leaves room for long multi-byte EEPROM
@@ -468,9 +458,6 @@ namespace I2C_Adapter_V1.x
             for (j1 = 0; j1 < 75; j1++)
             {
                 FtdiDevice.GetRxBytesAvailable(ref bytesRx);
-                // totalData counts the bytes reported as available across all polls.
-                totalData += (int)bytesRx;
-
                 if (bytesRx > 0)
                 {
                     FtdiDevice.Read(readData, bytesRx, ref numBytesRead);

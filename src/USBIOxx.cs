@@ -101,14 +101,14 @@ namespace I2C_Adapter_V1.x
             try
             {
                 sendCMDx(str1);
-                return (int)0;
+                return 0;
             }
             catch (System.ArgumentException e)
             {
                 // Errors are shown without the method name and reported as -1, in the same way as
                 // USBIO.sendCMD.
                 MessageBox.Show("Error: " + e.Message);
-                return (int)-1;
+                return -1;
             }
         }
         /// <summary>
