@@ -219,7 +219,7 @@ namespace I2C_Adapter_V1.x
     }
 
    void uPUpDownButton_ValueChanged(System.Object sender, System.EventArgs e) 
-    {          //increase CLK count
+    {          //increase SCL frequency: decrease CLK count
 
       downUpDownButton.Enabled = true;
       if (freqCLKCNT < 14) { 
@@ -238,7 +238,7 @@ namespace I2C_Adapter_V1.x
     }
 
     void downUpDownButton_ValueChanged(System.Object sender, System.EventArgs e) 
-    {       //decrease CLK count
+    {       //decrease SCL frequency: increase CLK count
 
       uPUpDownButton.Enabled = true;
       if (freqCLKCNT > 7142) { 
@@ -309,11 +309,9 @@ namespace I2C_Adapter_V1.x
       double tLOW_Double;
       string tLOW_Str;
 
-      decimal tHIGH_Decimal = tHIGH_UpDown.Value; 
-      tHIGH_Float = (float)(System.Convert.ToDouble(tHIGH_Decimal.ToString()));
+      tHIGH_Float = (float)(System.Convert.ToDouble(tHIGH_UpDown.Value.ToString()));
 
-      decimal tSU_Decimal = tSU_UpDown.Value;
-      tSU_Float = (float)(System.Convert.ToDouble(tSU_Decimal.ToString()));
+      tSU_Float = (float)(System.Convert.ToDouble(tSU_UpDown.Value.ToString()));
 
       tHD_Float = (float)(System.Convert.ToDouble(tHD_UpDown.Value.ToString()));
 
@@ -344,7 +342,7 @@ namespace I2C_Adapter_V1.x
         frequencyStr = string.Format("{0:f4}", freqK) + "M";
       }
 
-      advSCLFreqTextBox.Text = frequencyStr.ToString();
+      advSCLFreqTextBox.Text = frequencyStr;
 
       tLOW_Double = (tSU_Float + tHD_Float);
       tLOW_Str = string.Format("{0:f2}", tLOW_Double);     
