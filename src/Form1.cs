@@ -208,7 +208,7 @@ namespace I2C_Adapter_V1.x
             stopFlg = false;
             for (int i = 0; i < i2CMessageList_Fsave.Count && !stopFlg; i++)
             {
-                messageListView.Items[i].SubItems[2].Text = usbio.sendCMDWRes((string)i2CMessageList_Fsave[i]);
+                messageListView.Items[i].SubItems[replyColumnHeader.Index].Text = usbio.sendCMDWRes((string)i2CMessageList_Fsave[i]);
             }
         }
 
